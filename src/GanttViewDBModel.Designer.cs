@@ -1,10 +1,20 @@
 using System;
 using System.ComponentModel;
-using System.Data.EntityClient;
-using System.Data.Objects;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.EntityClient;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
+
+[assembly: EdmSchemaAttribute()]
+#region EDM Relationship Metadata
+
+[assembly: EdmRelationshipAttribute("GanttViewDBModel", "FK_SqlDependency_SqlTask", "SqlTask", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(GanttView_DB_CS.Web.SqlTask), "SqlDependency", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(GanttView_DB_CS.Web.SqlDependency), true)]
+[assembly: EdmRelationshipAttribute("GanttViewDBModel", "FK_SqlDependency_SqlTask1", "SqlTask", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(GanttView_DB_CS.Web.SqlTask), "SqlDependency", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(GanttView_DB_CS.Web.SqlDependency), true)]
+[assembly: EdmRelationshipAttribute("GanttViewDBModel", "FK_SqlParentChildTask_SqlTask", "SqlTask", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(GanttView_DB_CS.Web.SqlTask), "SqlParentChildTask", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(GanttView_DB_CS.Web.SqlParentChildTask), true)]
+[assembly: EdmRelationshipAttribute("GanttViewDBModel", "FK_SqlParentChildTask_SqlTask1", "SqlTask", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(GanttView_DB_CS.Web.SqlTask), "SqlParentChildTask", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(GanttView_DB_CS.Web.SqlParentChildTask), true)]
+
+#endregion
 
 namespace GanttView_DB_CS.Web
 {
